@@ -86,9 +86,7 @@ namespace Employees {
 			switch (alias_name.ToUpper()) {
 				case "EMPLOYEES":
 					table = (EmployeesBE.EmployeesDataTable)SetMainData(dt, table);
-					// Expects at least one row; an empty result makes Rows[0] throw an
-					// IndexOutOfRangeException.
-					rowA = (EmployeesBE.EmployeesRow)table.Rows[0];
+					rowA = table.Rows.Count > 0 ? (EmployeesBE.EmployeesRow)table.Rows[0] : null;
 					break;
 				default:
 					break;
