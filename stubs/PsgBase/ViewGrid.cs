@@ -60,13 +60,13 @@ namespace PsgBase {
 			using (NpgsqlConnection connection = Base.Connect())
 			using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter("", connection)) {
 				List<string> where = new List<string>();
-				foreach ((Control input, string column, FilterType type) in filters) {
+				foreach ((Control input, string column, FilterType kind) in filters) {
 					string parameter = "@p" + where.Count;
 					if (input is DateTimePicker date) {
 						if (!date.Checked)
 							continue;
 						adapter.SelectCommand.Parameters.AddWithValue(parameter, date.Value.Date);
-						where.Add(column + (type == FilterType.Min ? " >= " : type == FilterType.Max ? " <= " : " = ") + parameter);
+						where.Add(column + (kind == FilterType.Min ? " >= " : kind == FilterType.Max ? " <= " : " = ") + parameter);
 					} else if (input.Text != "") {
 						adapter.SelectCommand.Parameters.AddWithValue(parameter, input.Text);
 						where.Add("strpos(lower(" + column + "), lower(" + parameter + ")) > 0");
