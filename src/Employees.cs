@@ -82,7 +82,7 @@ namespace Employees {
 		/// any other alias falls through and changes nothing.
 		/// </summary>
 		public override void PsgData(DataTable dt) {
-			base.PsgData(table);
+			base.PsgData(dt);
 			switch (alias_name.ToUpper()) {
 				case "EMPLOYEES":
 					table = (EmployeesBE.EmployeesDataTable)SetMainData(dt, table);
