@@ -15,7 +15,7 @@ namespace Employees {
 			base.Dispose(disposing);
 		}
 		
-		#region Ambient
+		#region Windows Form Designer generated code
 		/// <summary>
 		/// Layout stays suspended while controls are added to panelAntet and sized, then resumes
 		/// once at the end.
